@@ -48,6 +48,28 @@ namespace DraleLia
 			astreamwriter.Close();
 		}
 
+		public string GetValue(int i)
+		{return strSpecialArray[i,1];}
+
+		/// <summary>
+		/// Reads special.cfg from strFolder back into the rows: a line whose first word is a row's
+		/// key puts the rest of the line into that row, so a file written by WriteSpecialCFG reads
+		/// back unchanged. A missing file leaves every row as it is.
+		/// </summary>
+		public void ReadSpecialCFG(string strFolder)
+		{
+			string strFile = Path.Combine(strFolder, "special.cfg");
+			if (!File.Exists(strFile))
+				return;
+			foreach (string s in File.ReadAllLines(strFile))
+			{
+				string[] parts = s.Trim().Split(new char[] { ' ', '\t' }, 2);
+				for (int row = 0; row <= strSpecialArray.GetUpperBound(0); row++)
+					if (strSpecialArray[row, 0].EndsWith(" ") && strSpecialArray[row, 0].Trim() == parts[0])
+						strSpecialArray[row, 1] = (parts.Length > 1 ? parts[1].Trim() : "") + "\r\n";
+			}
+		}
+
 		// constructor
 		public Special()
 		{

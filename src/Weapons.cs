@@ -445,6 +445,46 @@ namespace DraleLia
         public void UpdateSharedAmmoArray(Int32 i, string strChange) { strSharedAmmoArray[i, 1] = strChange; }
 
         /// <summary>
+        /// The Get methods return the value cells that the Update methods above replace.
+        /// </summary>
+        public string GetMainPage(Int32 i) { return strMainArray[i, 1]; }
+        public string GetCrowbar(Int32 i) { return strCrowbarArray[i, 1]; }
+        public string GetGlock(Int32 i) { return strGlockArray[i, 1]; }
+        public string Get357(Int32 i) { return str357Array[i, 1]; }
+        public string GetMP5(Int32 i) { return strMP5Array[i, 1]; }
+        public string GetShotgun(Int32 i) { return strShotgunArray[i, 1]; }
+        public string GetCrossbow(Int32 i) { return strCrossbowArray[i, 1]; }
+        public string GetRPG(Int32 i) { return strRPGArray[i, 1]; }
+        public string GetGauss(Int32 i) { return strGaussArray[i, 1]; }
+        public string GetGluon(Int32 i) { return strGluonArray[i, 1]; }
+        public string GetHiveHand(Int32 i) { return strHivehandArray[i, 1]; }
+        public string GetGrenade(Int32 i) { return strGrenadeArray[i, 1]; }
+        public string GetSatchel(Int32 i) { return strSatchelArray[i, 1]; }
+        public string GetTripmine(Int32 i) { return strTripmineArray[i, 1]; }
+        public string GetSnark(Int32 i) { return strSnarkArray[i, 1]; }
+        public string GetSharedAmmoArray(Int32 i) { return strSharedAmmoArray[i, 1]; }
+
+        /// <summary>
+        /// Reads weapons.cfg from strFolder back into every section: a line whose first word is a
+        /// row's key puts the rest of the line into that row, so a file written by WriteWeaponsCFG
+        /// reads back unchanged. A missing file leaves every row as it is.
+        /// </summary>
+        public void ReadWeaponsCFG(string strFolder)
+        {
+            string strFile = Path.Combine(strFolder, "weapons.cfg");
+            if (!File.Exists(strFile))
+                return;
+            foreach (string s in File.ReadAllLines(strFile))
+            {
+                string[] parts = s.Trim().Split(new char[] { ' ', '\t' }, 2);
+                foreach (string[,] arr in new string[][,] { strMainArray, strCrowbarArray, strGlockArray, str357Array, strMP5Array, strShotgunArray, strCrossbowArray, strRPGArray, strGaussArray, strGluonArray, strHivehandArray, strGrenadeArray, strSatchelArray, strTripmineArray, strSnarkArray, strSharedAmmoArray })
+                    for (int row = 0; row <= arr.GetUpperBound(0); row++)
+                        if (arr[row, 0].EndsWith(" ") && arr[row, 0].Trim() == parts[0])
+                            arr[row, 1] = (parts.Length > 1 ? parts[1].Trim() : "") + "\r\n";
+            }
+        }
+
+        /// <summary>
         /// Writes every section to cfg\weapons.cfg under the program's startup folder, replacing
         /// any file already there. Sections come out in a fixed order: main settings, then each
         /// weapon from crowbar to snark, then shared ammo. The cfg folder must already exist;

@@ -12,39 +12,6 @@ namespace DraleLia
 	public partial class frmMainForm : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Must be created before this part runs, since it registers a tooltip for every control
-		/// here.
-		/// </summary>
-		private System.Windows.Forms.ToolTip tltToolTipMain;
-		private System.Windows.Forms.TextBox tbxAutoswitchWeightTripmine;
-		private System.Windows.Forms.CheckBox cbxDisableTripmine;
-		private System.Windows.Forms.PictureBox pbxWeaponTripmine;
-		private System.Windows.Forms.TabPage tbpSnark;
-		private System.Windows.Forms.TextBox tbxSnarkTime;
-		private System.Windows.Forms.TextBox tbxSnarkHealth;
-		private System.Windows.Forms.Label lblAutoswitchWeightSnark;
-		private System.Windows.Forms.Label lblSnarkHealth;
-		private System.Windows.Forms.Label lblDamageSnarkBite;
-		private System.Windows.Forms.Label lblDamageSnarkPop;
-		private System.Windows.Forms.Label lblSnarkTime;
-		private System.Windows.Forms.TextBox tbxDamageSnarkPop;
-		private System.Windows.Forms.TextBox tbxDamageSnarkBite;
-		private System.Windows.Forms.TextBox tbxAutoswitchWeightSnark;
-		private System.Windows.Forms.GroupBox gbxSnarkSettings;
-		private System.Windows.Forms.Label lblStartWithSnarks;
-		private System.Windows.Forms.Label lblMAXSnarks;
-		private System.Windows.Forms.Label lblSnarksPerNest;
-		private System.Windows.Forms.TextBox tbxSnarksPerNest;
-		private System.Windows.Forms.TextBox tbxMAXSnarks;
-		private System.Windows.Forms.TextBox tbxStartWithSnarks;
-		private System.Windows.Forms.CheckBox cbxDisableSnark;
-		private System.Windows.Forms.PictureBox pbxWeaponSnark3;
-		private System.Windows.Forms.PictureBox pbxWeaponSnark2;
-		private System.Windows.Forms.PictureBox pbxWeaponSnark1;
-		private System.Windows.Forms.PictureBox pbxWeaponSnark;
-		private System.Windows.Forms.Label lblAutoswitchWeightTripmine;
-
-		/// <summary>
 		/// Applies the resource-stored layout, texts and tooltips for the tripmine and snark
 		/// controls. Every key read here must exist, because a missing value-type entry unboxes
 		/// null and throws. Handlers are attached after Text is set, so loading the initial text

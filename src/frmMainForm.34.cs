@@ -69,11 +69,14 @@ namespace DraleLia
         }
 
         /// <summary>
-        /// No load handler body exists, so the Open menu item, which clicks this button, currently
-        /// does nothing.
+        /// Loads the cfg files from the folder of the file picked in the open dialog; the Open
+        /// menu item clicks this button.
         /// </summary>
         private void btnLoadConfigs_Click(object sender, EventArgs e)
         {
+            PlayWav("button_mouse_over.wav", 1);
+            if (ofdLoadConfig.ShowDialog() == DialogResult.OK)
+                LoadConfigs(Path.GetDirectoryName(ofdLoadConfig.FileName));
         }
 
         private void btnSaveConfigs_Click(object sender, EventArgs e)
@@ -290,6 +293,13 @@ namespace DraleLia
 
         private void mnuContents_Click(object sender, EventArgs e)
         {
+            PlayWav("button_mouse_over.wav", 1);
+            MessageBox.Show("The tabs edit the settings: Multiplayer, Player, Grapple, Colors, Special, Rhobot and Weapons (its main page and one page for each weapon).\r\n\r\n" +
+                "Load Configs reads the cfg files back from the folder of the file you pick.\r\n" +
+                "Save Configs writes the seven files multiplayer.cfg, player.cfg, grapple.cfg, colors.cfg, special.cfg, rhobot.cfg and weapons.cfg into the cfg folder beside the program.\r\n" +
+                "Save And Exit saves, then asks to quit.\r\n" +
+                "Exit offers to save unsaved changes, then asks to quit.\r\n\r\n" +
+                "File > Sound > Toggle turns the sounds off and on.", "Contents", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         // Play Sound

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Wrapper;
 
 namespace DraleLia
 {				
@@ -38,13 +37,13 @@ namespace DraleLia
         /// <summary>
         /// The light level handlers write only when their button becomes checked, because the
         /// button being unchecked also raises this event. They still clear the saved flag on both
-        /// events. Levels 1 to 5 are written to line 38 of PlayerObject, not SpecialObject.
+        /// events. Levels 1 to 5 are written to line 38 of SpecialObject.
         /// </summary>
         private void rdbLightLevel1_CheckedChanged(object sender, System.EventArgs e)
         {
             if (this.rdbLightLevel1.Checked)
             {
-                PlayerObject.Update(38, "1\r\n");
+                SpecialObject.Update(38, "1\r\n");
             }
             this.blnSaved = false;
         }
@@ -53,7 +52,7 @@ namespace DraleLia
         {
             if (this.rdbLightLevel2.Checked)
             {
-                PlayerObject.Update(38, "2\r\n");
+                SpecialObject.Update(38, "2\r\n");
             }
             this.blnSaved = false;
         }
@@ -62,7 +61,7 @@ namespace DraleLia
         {
             if (this.rdbLightLevel3.Checked)
             {
-                PlayerObject.Update(38, "3\r\n");
+                SpecialObject.Update(38, "3\r\n");
             }
             this.blnSaved = false;
         }
@@ -71,7 +70,7 @@ namespace DraleLia
         {
             if (this.rdbLightLevel4.Checked)
             {
-                PlayerObject.Update(38, "4\r\n");
+                SpecialObject.Update(38, "4\r\n");
             }
             this.blnSaved = false;
         }
@@ -80,7 +79,7 @@ namespace DraleLia
         {
             if (this.rdbLightLevel5.Checked)
             {
-                PlayerObject.Update(38, "5\r\n");
+                SpecialObject.Update(38, "5\r\n");
             }
             this.blnSaved = false;
         }
@@ -218,10 +217,10 @@ namespace DraleLia
             {
                 strFilePath = OpenFileDialog.FileName;
 
-                // Keeps only the part after the last backslash, so the config gets a bare file
-                // name, e.g. "C:\SIERRA\Half-Life\oz\models\bob.mdl" becomes "bob.mdl". With no
-                // backslash LastIndexOf gives -1 and Remove(0, 0) leaves the name whole.
-                i = strFilePath.LastIndexOf(@"\");
+                // Keeps only the part after the last backslash or slash, so the config gets a bare
+                // file name, e.g. "C:\SIERRA\Half-Life\oz\models\bob.mdl" becomes "bob.mdl". With
+                // neither, LastIndexOfAny gives -1 and Remove(0, 0) leaves the name whole.
+                i = strFilePath.LastIndexOfAny(new char[] { '\\', '/' });
                 strFilePath = strFilePath.Remove(0, i + 1);
                 // The name is written in double quotes, e.g. "bob.mdl" is stored as
                 // "\"bob.mdl\"\r\n".
@@ -232,13 +231,14 @@ namespace DraleLia
         }
 
         /// <summary>
-        /// This only recolours the rune preview labels and writes no config line. Frag and Random
-        /// show white in both schemes.
+        /// This writes the rune colour scheme flag to line 60 and recolours the rune preview
+        /// labels. Frag and Random show white in both schemes.
         /// </summary>
         private void cbxRuneSettingsAlternateRuneColors_CheckedChanged(object sender, System.EventArgs e)
         {
             if (this.cbxRuneSettingsAlternateRuneColors.Checked)
             {
+                SpecialObject.Update(60, "1\r\n");
                 this.lblNumberOfRunesBoobyTrapColor.BackColor = System.Drawing.Color.FromArgb(255, 127, 0);
                 this.lblNumberOfRunesCloakColor.BackColor = System.Drawing.Color.FromArgb(0, 127, 0);
                 this.lblNumberOfRunesCrowbarColor.BackColor = System.Drawing.Color.FromArgb(255, 0, 191);
@@ -257,6 +257,7 @@ namespace DraleLia
             }
             else
             {
+                SpecialObject.Update(60, "0\r\n");
                 this.lblNumberOfRunesBoobyTrapColor.BackColor = System.Drawing.Color.FromArgb(250, 150, 150);
                 this.lblNumberOfRunesCloakColor.BackColor = System.Drawing.Color.FromArgb(0, 250, 250);
                 this.lblNumberOfRunesCrowbarColor.BackColor = System.Drawing.Color.FromArgb(250, 0, 0);
@@ -273,30 +274,31 @@ namespace DraleLia
                 this.lblNumberOfRunesTeleportColor.BackColor = System.Drawing.Color.FromArgb(150, 0, 250);
                 this.lblNumberOfRunesVampyreColor.BackColor = System.Drawing.Color.FromArgb(250, 0, 150);
             }
+            this.blnSaved = false;
         }
 
-        /// <summary>
-        /// The grapple, colour and bot handlers below write their lines but never clear blnSaved.
-        /// Changes made only on these tabs leave the form marked as saved.
-        /// </summary>
         private void tbxGrappleMovementSpeedAir_TextChanged(object sender, System.EventArgs e)
         {
             GrappleObject.Update(8, this.tbxGrappleMovementSpeedAir.Text + "\r\n");
+            this.blnSaved = false;
         }
 
         private void tbxGrappleMovementSpeedWater_TextChanged(object sender, System.EventArgs e)
         {
             GrappleObject.Update(9, this.tbxGrappleMovementSpeedWater.Text + "\r\n");
+            this.blnSaved = false;
         }
 
         private void tbxGrappleMovementSpeedDrag_TextChanged(object sender, System.EventArgs e)
         {
             GrappleObject.Update(12, this.tbxGrappleMovementSpeedDrag.Text + "\r\n");
+            this.blnSaved = false;
         }
 
         private void tbxGrappleDamage_TextChanged(object sender, System.EventArgs e)
         {
             GrappleObject.Update(14, this.tbxGrappleDamage.Text + "\r\n");
+            this.blnSaved = false;
         }
 
         /// <summary>
@@ -312,6 +314,7 @@ namespace DraleLia
             {
                 GrappleObject.Update(17, "1\r\n");
             }
+            this.blnSaved = false;
         }
 
         private void cbxEnableGlowingGrapple_CheckedChanged(object sender, System.EventArgs e)
@@ -324,6 +327,7 @@ namespace DraleLia
             {
                 GrappleObject.Update(20, "0\r\n");
             }
+            this.blnSaved = false;
         }
 
 
@@ -337,6 +341,7 @@ namespace DraleLia
             {
                 GrappleObject.Update(23, "0\r\n");
             }
+            this.blnSaved = false;
         }
 
         private void cbxEnableGrappleSounds_CheckedChanged(object sender, System.EventArgs e)
@@ -349,6 +354,7 @@ namespace DraleLia
             {
                 GrappleObject.Update(24, "0\r\n");
             }
+            this.blnSaved = false;
         }
 
         private void cbxRandomGrappleColor_CheckedChanged(object sender, System.EventArgs e)
@@ -361,22 +367,23 @@ namespace DraleLia
             {
                 ColorsObject.Update(12, "0\r\n");
             }
+            this.blnSaved = false;
         }
 
         /// <summary>
-        /// This flag is also inverted: checked writes 0 to line 13, while the grapple colour flag
-        /// above writes 1 when checked.
+        /// Like the grapple colour flag above, checked writes 1 to line 13.
         /// </summary>
         private void cbxRandomTripmineColor_CheckedChanged(object sender, System.EventArgs e)
         {
             if(this.cbxRandomTripmineColor.Checked)
             {
-                ColorsObject.Update(13, "0\r\n");
+                ColorsObject.Update(13, "1\r\n");
             }
             else
             {
-                ColorsObject.Update(13, "1\r\n");
+                ColorsObject.Update(13, "0\r\n");
             }
+            this.blnSaved = false;
         }
 
         /// <summary>
@@ -403,6 +410,7 @@ namespace DraleLia
                 // exception object is not used.
                 this.lblGrappleColorTest.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         private void tbxGrappleGreen_TextChanged(object sender, System.EventArgs e)
@@ -419,6 +427,7 @@ namespace DraleLia
             {
                 this.lblGrappleColorTest.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         private void tbxGrappleBlue_TextChanged(object sender, System.EventArgs e)
@@ -435,6 +444,7 @@ namespace DraleLia
             {
                 this.lblGrappleColorTest.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         /// <summary>
@@ -454,6 +464,7 @@ namespace DraleLia
             {
                 this.lblRPGColorTest.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         /// <summary>
@@ -474,6 +485,7 @@ namespace DraleLia
             {
                 this.lblRPGColorTest.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         private void tbxRPGBlue_TextChanged(object sender, System.EventArgs e)
@@ -490,6 +502,7 @@ namespace DraleLia
             {
                 this.lblRPGColorTest.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         /// <summary>
@@ -510,6 +523,7 @@ namespace DraleLia
             {
                 this.lblHornetColor1Test.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         private void tbxHornetColor1Green_TextChanged(object sender, System.EventArgs e)
@@ -526,6 +540,7 @@ namespace DraleLia
             {
                 this.lblHornetColor1Test.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         private void tbxHornetColor1Blue_TextChanged(object sender, System.EventArgs e)
@@ -542,6 +557,7 @@ namespace DraleLia
             {
                 this.lblHornetColor1Test.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         private void tbxHornetColor2Red_TextChanged(object sender, System.EventArgs e)
@@ -558,6 +574,7 @@ namespace DraleLia
             {
                 this.lblHornetColor2Test.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         private void tbxHornetColor2Green_TextChanged(object sender, System.EventArgs e)
@@ -574,6 +591,7 @@ namespace DraleLia
             {
                 this.lblHornetColor2Test.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         private void tbxHornetColor2Blue_TextChanged(object sender, System.EventArgs e)
@@ -590,6 +608,7 @@ namespace DraleLia
             {
                 this.lblHornetColor2Test.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         /// <summary>
@@ -612,6 +631,7 @@ namespace DraleLia
             {
                 this.lblTripmineColorTest.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         private void tbxTripmineColorGreen_TextChanged(object sender, System.EventArgs e)
@@ -628,6 +648,7 @@ namespace DraleLia
             {
                 this.lblTripmineColorTest.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         private void tbxTripmineColorBlue_TextChanged(object sender, System.EventArgs e)
@@ -644,21 +665,25 @@ namespace DraleLia
             {
                 this.lblTripmineColorTest.BackColor = System.Drawing.Color.SteelBlue;
             }
+            this.blnSaved = false;
         }
 
         private void tbxMinNumberOfBots_TextChanged(object sender, System.EventArgs e)
         {
             RhobotObject.Update(12, this.tbxMinNumberOfBots.Text + "\r\n");
+            this.blnSaved = false;
         }
 
         private void tbxMinimumNumberOfClients_TextChanged(object sender, System.EventArgs e)
         {
             RhobotObject.Update(19, this.tbxMinimumNumberOfClients.Text + "\r\n");
+            this.blnSaved = false;
         }
 
         private void tbxBaseBotSkillLevel_TextChanged(object sender, System.EventArgs e)
         {
             RhobotObject.Update(22, this.tbxBaseBotSkillLevel.Text + "\r\n");
+            this.blnSaved = false;
         }
 
         /// <summary>
@@ -675,21 +700,25 @@ namespace DraleLia
             {
                 RhobotObject.Update(25, "0\r\n");
             }
+            this.blnSaved = false;
         }
 
         private void tbxMaximumBotAutoSkill_TextChanged(object sender, System.EventArgs e)
         {
             RhobotObject.Update(28, this.tbxMaximumBotAutoSkill.Text + "\r\n");
+            this.blnSaved = false;
         }
 
         private void tbxBotJumpModifier_TextChanged(object sender, System.EventArgs e)
         {
             RhobotObject.Update(31, this.tbxBotJumpModifier.Text + "\r\n");
+            this.blnSaved = false;
         }
 
         private void tbxBotMovementSpeed_TextChanged(object sender, System.EventArgs e)
         {
             RhobotObject.Update(34, this.tbxBotMovementSpeed.Text + "\r\n");
+            this.blnSaved = false;
         }
 
         /// <summary>
@@ -699,6 +728,7 @@ namespace DraleLia
         private void rdbBotBloodColorRandom_CheckedChanged(object sender, System.EventArgs e)
         {
             RhobotObject.Update(37, "0\r\n");
+            this.blnSaved = false;
         }
 	}
 }

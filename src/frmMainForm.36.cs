@@ -10,24 +10,28 @@ namespace DraleLia
 			// Each blood colour button writes its own code to slot 37 of the bot settings. The
 			// value carries its own CR LF terminator.
 			RhobotObject.Update(37, "1\r\n");
+			blnSaved = false;
 		}
 		
 		
 		private void rdbBotBloodColorBlue_CheckedChanged(object sender, System.EventArgs e)
 		{
 			RhobotObject.Update(37, "2\r\n");
+			blnSaved = false;
 		}
 		
 		
 		private void rdbBotBloodColorRed_CheckedChanged(object sender, System.EventArgs e)
 		{
 			RhobotObject.Update(37, "3\r\n");
+			blnSaved = false;
 		}
 		
 		
 		private void rdbBotBloodColorYellow_CheckedChanged(object sender, System.EventArgs e)
 		{
 			RhobotObject.Update(37, "4\r\n");
+			blnSaved = false;
 		}
 		
 		
@@ -39,6 +43,7 @@ namespace DraleLia
 				RhobotObject.Update(40, "1" + "\x000D" + "\x000A");
 			else
 				RhobotObject.Update(40, "0" + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
@@ -48,6 +53,7 @@ namespace DraleLia
 				RhobotObject.Update(43, "1" + "\x000D" + "\x000A");
 			else
 				RhobotObject.Update(43, "0" + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
@@ -57,6 +63,7 @@ namespace DraleLia
 				RhobotObject.Update(44, "1" + "\x000D" + "\x000A");
 			else
 				RhobotObject.Update(44, "0" + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
@@ -66,6 +73,7 @@ namespace DraleLia
 				RhobotObject.Update(48, "1" + "\x000D" + "\x000A");
 			else
 				RhobotObject.Update(48, "0" + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
@@ -77,9 +85,10 @@ namespace DraleLia
 		private void rdbRunFolderOZ_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if (rdbRunFolderOZ.Checked)
-				RhobotObject.Update(56, "OZ" + "\x000D" + "\x000A");
+				RhobotObject.Update(56, "\"OZ\"" + "\x000D" + "\x000A");
 			else
-				RhobotObject.Update(56, "Valve" + "\x000D" + "\x000A");
+				RhobotObject.Update(56, "\"Valve\"" + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
@@ -90,9 +99,10 @@ namespace DraleLia
 		private void rdbRunFolderValve_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if (rdbRunFolderValve.Checked)
-				RhobotObject.Update(56, "Valve" + "\x000D" + "\x000A");
+				RhobotObject.Update(56, "\"Valve\"" + "\x000D" + "\x000A");
 			else
-				RhobotObject.Update(56, "OZ" + "\x000D" + "\x000A");
+				RhobotObject.Update(56, "\"OZ\"" + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
@@ -408,21 +418,21 @@ namespace DraleLia
 		
 		private void tbxFrequency_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateMainPage(10, tbxFrequency.Text + "\x000D" + "\x000A");
+			WeaponsObject.UpdateMainPage(11, tbxFrequency.Text + "\x000D" + "\x000A");
 			blnSaved = false;
 		}
 		
 		
 		private void tbxDuration_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateMainPage(10, tbxDuration.Text + "\x000D" + "\x000A");
+			WeaponsObject.UpdateMainPage(12, tbxDuration.Text + "\x000D" + "\x000A");
 			blnSaved = false;
 		}
 		
 		
 		private void tbxRadius_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateMainPage(10, tbxRadius.Text + "\x000D" + "\x000A");
+			WeaponsObject.UpdateMainPage(13, tbxRadius.Text + "\x000D" + "\x000A");
 			blnSaved = false;
 		}
 		
@@ -444,30 +454,35 @@ namespace DraleLia
 			// Crowbar values go to their own slots through UpdateCrowbar, starting at slot 4. This
 			// box writes the raw text on every edit.
 			WeaponsObject.UpdateCrowbar(4, tbxAutoSwitchWeightCrowBar.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxRateOfFireFirstSwingCrowbar_TextChanged(object sender, System.EventArgs e)
 		{
 			WeaponsObject.UpdateCrowbar(5, tbxRateOfFireFirstSwingCrowbar.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxRateOfFireSecondSwingCrowbar_TextChanged(object sender, System.EventArgs e)
 		{
 			WeaponsObject.UpdateCrowbar(6, tbxRateOfFireSecondSwingCrowbar.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxDamageStandardCrowbar_TextChanged(object sender, System.EventArgs e)
 		{
 			WeaponsObject.UpdateCrowbar(7, tbxDamageStandardCrowbar.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxDamageFlyingCrowbar_TextChanged(object sender, System.EventArgs e)
 		{
 			WeaponsObject.UpdateCrowbar(8, tbxDamageFlyingCrowbar.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		private void cbxDisableGlock_CheckedChanged(object sender, System.EventArgs e)
 		{
@@ -620,96 +635,111 @@ namespace DraleLia
 		private void cbxDisable357_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if (cbxDisable357.Checked)
-				WeaponsObject.UpdateGlock(4, "1" + "\x000D" + "\x000A");
+				WeaponsObject.Update357(4, "1" + "\x000D" + "\x000A");
 			else
-				WeaponsObject.UpdateGlock(4, "0" + "\x000D" + "\x000A");
+				WeaponsObject.Update357(4, "0" + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void cbxStartWith357_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if (cbxStartWith357.Checked)
-				WeaponsObject.UpdateGlock(5, "1" + "\x000D" + "\x000A");
+				WeaponsObject.Update357(5, "1" + "\x000D" + "\x000A");
 			else
-				WeaponsObject.UpdateGlock(5, "0" + "\x000D" + "\x000A");
+				WeaponsObject.Update357(5, "0" + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxAutoSwitchWeight357_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateGlock(6, tbxAutoSwitchWeight357.Text + "\x000D" + "\x000A");
+			WeaponsObject.Update357(6, tbxAutoSwitchWeight357.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxRateOfFireStandard357_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateGlock(7, tbxRateOfFireStandard357.Text + "\x000D" + "\x000A");
+			WeaponsObject.Update357(7, tbxRateOfFireStandard357.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxRateOfFireZoomed357_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateGlock(8, tbxRateOfFireZoomed357.Text + "\x000D" + "\x000A");
+			WeaponsObject.Update357(8, tbxRateOfFireZoomed357.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxReloadTime357_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateGlock(9, tbxReloadTime357.Text + "\x000D" + "\x000A");
+			WeaponsObject.Update357(9, tbxReloadTime357.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxDamageStandard357_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateGlock(10, tbxDamageStandard357.Text + "\x000D" + "\x000A");
+			WeaponsObject.Update357(10, tbxDamageStandard357.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxDamageZoomed357_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateGlock(11, tbxDamageZoomed357.Text + "\x000D" + "\x000A");
+			WeaponsObject.Update357(11, tbxDamageZoomed357.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxRecoil357_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateGlock(12, tbxRecoil357.Text + "\x000D" + "\x000A");
+			WeaponsObject.Update357(12, tbxRecoil357.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxFOV357_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateGlock(13, tbxFOV357.Text + "\x000D" + "\x000A");
+			WeaponsObject.Update357(13, tbxFOV357.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxRoundsToStartWith357_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateGlock(14, tbxRoundsToStartWith357.Text + "\x000D" + "\x000A");
+			WeaponsObject.Update357(14, tbxRoundsToStartWith357.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxMaxRounds357_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateGlock(15, tbxMaxRounds357.Text + "\x000D" + "\x000A");
+			WeaponsObject.Update357(15, tbxMaxRounds357.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxRoundsPerBox357_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateGlock(16, tbxRoundsPerBox357.Text + "\x000D" + "\x000A");
+			WeaponsObject.Update357(16, tbxRoundsPerBox357.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxRoundsGivenWith357_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateGlock(17, tbxRoundsGivenWith357.Text + "\x000D" + "\x000A");
+			WeaponsObject.Update357(17, tbxRoundsGivenWith357.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		
 		
 		private void tbxCylinderSize_TextChanged(object sender, System.EventArgs e)
 		{
-			WeaponsObject.UpdateGlock(18, tbxCylinderSize.Text + "\x000D" + "\x000A");
+			WeaponsObject.Update357(18, tbxCylinderSize.Text + "\x000D" + "\x000A");
+			blnSaved = false;
 		}
 		private void cbxDisable9mmAR_CheckedChanged(object sender, System.EventArgs e)
 		{

@@ -1,4 +1,3 @@
-using DraleLia.Helpers;
 using System;
 using System.Windows.Forms;
 
@@ -281,10 +280,8 @@ namespace DraleLia
 
         private void tbxStartWithRPGRounds_TextChanged(object sender, EventArgs e)
         {
-            // This writes the starting rocket count to index 13, the index also used by the homing
-            // switch above, so whichever of the two controls changed last decides the stored
-            // value.
-            WeaponsObject.UpdateRPG(13, tbxStartWithRPGRounds.Text + "\r\n");
+            // The starting rocket count is index 14, just after the homing switch above.
+            WeaponsObject.UpdateRPG(14, tbxStartWithRPGRounds.Text + "\r\n");
             blnSaved = false;
 
             return;
@@ -293,7 +290,7 @@ namespace DraleLia
         private void tbxMaxRockets_TextChanged(object sender, EventArgs e)
         {
 
-            WeaponsObject.UpdateRPG(14, tbxMaxRockets.Text + "\r\n");
+            WeaponsObject.UpdateRPG(15, tbxMaxRockets.Text + "\r\n");
             blnSaved = false;
 
             return;
@@ -302,7 +299,7 @@ namespace DraleLia
         private void tbxRocketsGivenOnPickup_TextChanged(object sender, EventArgs e)
         {
 
-            WeaponsObject.UpdateRPG(15, tbxRocketsGivenOnPickup.Text + "\r\n");
+            WeaponsObject.UpdateRPG(16, tbxRocketsGivenOnPickup.Text + "\r\n");
             blnSaved = false;
 
             return;
@@ -310,7 +307,7 @@ namespace DraleLia
 
         private void tbxRocketsGivenWithRPG_TextChanged(object sender, EventArgs e)
         {
-            WeaponsObject.UpdateRPG(16, tbxRocketsGivenWithRPG.Text + "\r\n");
+            WeaponsObject.UpdateRPG(17, tbxRocketsGivenWithRPG.Text + "\r\n");
             blnSaved = false;
 
             return;
@@ -485,15 +482,15 @@ namespace DraleLia
         private void cbxStartWithHivehand_CheckedChanged(object sender, EventArgs e)
         {
 
-            // For the Hivehand, index 4 is start-with and index 5 is disable. This is the reverse
-            // of the other weapons, so the mapping must be kept as written here.
+            // For the Hivehand, as for the other weapons, index 4 is disable and index 5 is
+            // start-with.
             if (cbxStartWithHivehand.Checked == true)
             {
-                WeaponsObject.UpdateHiveHand(4, "1\r\n");
+                WeaponsObject.UpdateHiveHand(5, "1\r\n");
             }
             else
             {
-                WeaponsObject.UpdateHiveHand(4, "0\r\n");
+                WeaponsObject.UpdateHiveHand(5, "0\r\n");
             }
             blnSaved = false;
 
@@ -505,11 +502,11 @@ namespace DraleLia
 
             if (cbxDisableHivehand.Checked == true)
             {
-                WeaponsObject.UpdateHiveHand(5, "1\r\n");
+                WeaponsObject.UpdateHiveHand(4, "1\r\n");
             }
             else
             {
-                WeaponsObject.UpdateHiveHand(5, "0\r\n");
+                WeaponsObject.UpdateHiveHand(4, "0\r\n");
             }
             blnSaved = false;
 
@@ -987,7 +984,7 @@ namespace DraleLia
             // The maximum 9mm ammo is mirrored between the Glock and 9mm AR boxes in the same way
             // as the starting ammo. Every keystroke in either box stores the text and rewrites the
             // partner box.
-            WeaponsObject.UpdateSharedAmmoArray(4, tbxMAX9mmAmmoGlock.Text + "\r\n");
+            WeaponsObject.UpdateSharedAmmoArray(5, tbxMAX9mmAmmoGlock.Text + "\r\n");
             tbxMAX9mmAMMO9mmAR.Text = tbxMAX9mmAmmoGlock.Text;
             blnSaved = false;
 
@@ -997,7 +994,7 @@ namespace DraleLia
         private void tbxMAX9mmAMMO9mmAR_TextChanged(object sender, EventArgs e)
         {
 
-            WeaponsObject.UpdateSharedAmmoArray(4, tbxMAX9mmAMMO9mmAR.Text + "\r\n");
+            WeaponsObject.UpdateSharedAmmoArray(5, tbxMAX9mmAMMO9mmAR.Text + "\r\n");
             tbxMAX9mmAmmoGlock.Text = tbxMAX9mmAMMO9mmAR.Text;
             blnSaved = false;
 
@@ -1008,7 +1005,7 @@ namespace DraleLia
         {
             // The 9mm ammo per box follows the same two-way copy. The partner's handler repeats
             // this store with identical text.
-            WeaponsObject.UpdateSharedAmmoArray(4, tbx9mmAmmoPerBoxGlock.Text + "\r\n");
+            WeaponsObject.UpdateSharedAmmoArray(6, tbx9mmAmmoPerBoxGlock.Text + "\r\n");
             tbx9mmAmmoPerBox9mmAR.Text = tbx9mmAmmoPerBoxGlock.Text;
             blnSaved = false;
 
@@ -1018,7 +1015,7 @@ namespace DraleLia
         private void tbx9mmAmmoPerBox9mmAR_TextChanged(object sender, EventArgs e)
         {
 
-            WeaponsObject.UpdateSharedAmmoArray(4, tbx9mmAmmoPerBox9mmAR.Text + "\r\n");
+            WeaponsObject.UpdateSharedAmmoArray(6, tbx9mmAmmoPerBox9mmAR.Text + "\r\n");
             tbx9mmAmmoPerBoxGlock.Text = tbx9mmAmmoPerBox9mmAR.Text;
             blnSaved = false;
 
@@ -1031,7 +1028,7 @@ namespace DraleLia
             // Uranium starting ammo is shared by the Gauss and Gluon pages, so each page's box
             // rewrites the other's. Only the first change in a round trip differs from what is
             // already stored.
-            WeaponsObject.UpdateSharedAmmoArray(4, tbxUraniumToStartWithGauss.Text + "\r\n");
+            WeaponsObject.UpdateSharedAmmoArray(7, tbxUraniumToStartWithGauss.Text + "\r\n");
             tbxUraniumToStartWithGluon.Text = tbxUraniumToStartWithGauss.Text;
             blnSaved = false;
 
@@ -1041,7 +1038,7 @@ namespace DraleLia
         private void tbxUraniumToStartWithGluon_TextChanged(object sender, EventArgs e)
         {
 
-            WeaponsObject.UpdateSharedAmmoArray(4, tbxUraniumToStartWithGluon.Text + "\r\n");
+            WeaponsObject.UpdateSharedAmmoArray(7, tbxUraniumToStartWithGluon.Text + "\r\n");
             tbxUraniumToStartWithGauss.Text = tbxUraniumToStartWithGluon.Text;
             blnSaved = false;
 
@@ -1054,7 +1051,7 @@ namespace DraleLia
             // The maximum uranium is mirrored between tbxMAXUranium and tbxMAXUraniumGluon.
             // Changing the name of either box means updating both handlers, because each one
             // writes into the other box.
-            WeaponsObject.UpdateSharedAmmoArray(4, tbxMAXUranium.Text + "\r\n");
+            WeaponsObject.UpdateSharedAmmoArray(8, tbxMAXUranium.Text + "\r\n");
             tbxMAXUraniumGluon.Text = tbxMAXUranium.Text;
             blnSaved = false;
 
@@ -1064,7 +1061,7 @@ namespace DraleLia
         private void tbxMAXUraniumGluon_TextChanged(object sender, EventArgs e)
         {
 
-            WeaponsObject.UpdateSharedAmmoArray(4, tbxMAXUraniumGluon.Text + "\r\n");
+            WeaponsObject.UpdateSharedAmmoArray(8, tbxMAXUraniumGluon.Text + "\r\n");
             tbxMAXUranium.Text = tbxMAXUraniumGluon.Text;
             blnSaved = false;
 
@@ -1076,7 +1073,7 @@ namespace DraleLia
 
             // Uranium per box is mirrored between the Gauss and Gluon boxes. This is the last pair
             // that stays in step this way.
-            WeaponsObject.UpdateSharedAmmoArray(4, tbxUraniumPerBox.Text + "\r\n");
+            WeaponsObject.UpdateSharedAmmoArray(9, tbxUraniumPerBox.Text + "\r\n");
             tbxUraniumPerBoxGluon.Text = tbxUraniumPerBox.Text;
             blnSaved = false;
 
@@ -1087,7 +1084,7 @@ namespace DraleLia
         private void tbxUraniumPerBoxGluon_TextChanged(object sender, EventArgs e)
         {
 
-            WeaponsObject.UpdateSharedAmmoArray(4, tbxUraniumPerBoxGluon.Text + "\r\n");
+            WeaponsObject.UpdateSharedAmmoArray(9, tbxUraniumPerBoxGluon.Text + "\r\n");
             tbxUraniumPerBox.Text = tbxUraniumPerBoxGluon.Text;
             blnSaved = false;
 

@@ -89,10 +89,10 @@ namespace DraleLia
 			this.tbcMainTabControl.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tbcMainTabControl.BackgroundImage")));
 			this.tbcMainTabControl.Controls.Add(this.tbpMultiplayer);
 			this.tbcMainTabControl.Controls.Add(this.tbpPlayer);
+			this.tbcMainTabControl.Controls.Add(this.tbpGrapple);
+			this.tbcMainTabControl.Controls.Add(this.tbpColors);
 			this.tbcMainTabControl.Controls.Add(this.tbpSpecial);
 			this.tbcMainTabControl.Controls.Add(this.tbpRhobot);
-			this.tbcMainTabControl.Controls.Add(this.tbpColors);
-			this.tbcMainTabControl.Controls.Add(this.tbpGrapple);
 			this.tbcMainTabControl.Controls.Add(this.tbpWeapons);
 			this.tbcMainTabControl.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tbcMainTabControl.Dock")));
 			this.tbcMainTabControl.Enabled = ((bool)(resources.GetObject("tbcMainTabControl.Enabled")));

@@ -309,9 +309,9 @@ namespace DraleLia
         private void cbxEnableSpectators_CheckedChanged(object sender, EventArgs e)
         {
             if (cbxEnableSpectators.Checked)
-                MultiPlayerObject.Update(73, "1\r\n");
+                MultiPlayerObject.Update(74, "1\r\n");
             else
-                MultiPlayerObject.Update(73, "0\r\n");
+                MultiPlayerObject.Update(74, "0\r\n");
             blnSaved = false;
         }    
         
