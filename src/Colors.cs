@@ -40,23 +40,10 @@ namespace DraleLia
 		{return strColorsArray[i,1];}
 
 		/// <summary>
-		/// Reads colors.cfg from strFolder back into the rows: a line whose first word is a row's
-		/// key puts the rest of the line into that row, so a file written by WriteColorsCFG reads
-		/// back unchanged. A missing file leaves every row as it is.
+		/// Reads colors.cfg from strFolder back into the rows; a missing file leaves them as they are.
 		/// </summary>
 		public void ReadColorsCFG(string strFolder)
-		{
-			string strFile = Path.Combine(strFolder, "colors.cfg");
-			if (!File.Exists(strFile))
-				return;
-			foreach (string s in File.ReadAllLines(strFile))
-			{
-				string[] parts = s.Trim().Split(new char[] { ' ', '\t' }, 2);
-				for (int row = 0; row <= strColorsArray.GetUpperBound(0); row++)
-					if (strColorsArray[row, 0].EndsWith(" ") && strColorsArray[row, 0].Trim() == parts[0])
-						strColorsArray[row, 1] = (parts.Length > 1 ? parts[1].Trim() : "") + "\r\n";
-			}
-		}
+		{CfgReader.Read(Path.Combine(strFolder, "colors.cfg"), strColorsArray);}
 
 		// constructor
 		public Colors()

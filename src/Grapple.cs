@@ -49,23 +49,10 @@ namespace DraleLia
 		{return strGrappleArray[i,1];}
 
 		/// <summary>
-		/// Reads grapple.cfg from strFolder back into the rows: a line whose first word is a row's
-		/// key puts the rest of the line into that row, so a file written by WriteGrappleCFG reads
-		/// back unchanged. A missing file leaves every row as it is.
+		/// Reads grapple.cfg from strFolder back into the rows; a missing file leaves them as they are.
 		/// </summary>
 		public void ReadGrappleCFG(string strFolder)
-		{
-			string strFile = Path.Combine(strFolder, "grapple.cfg");
-			if (!File.Exists(strFile))
-				return;
-			foreach (string s in File.ReadAllLines(strFile))
-			{
-				string[] parts = s.Trim().Split(new char[] { ' ', '\t' }, 2);
-				for (int row = 0; row <= strGrappleArray.GetUpperBound(0); row++)
-					if (strGrappleArray[row, 0].EndsWith(" ") && strGrappleArray[row, 0].Trim() == parts[0])
-						strGrappleArray[row, 1] = (parts.Length > 1 ? parts[1].Trim() : "") + "\r\n";
-			}
-		}
+		{CfgReader.Read(Path.Combine(strFolder, "grapple.cfg"), strGrappleArray);}
 
 		// constructor
 		public Grapple()

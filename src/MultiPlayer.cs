@@ -51,23 +51,10 @@ namespace DraleLia
 		{return strMultiPlayerArray[i,1];}
 
 		/// <summary>
-		/// Reads multiplayer.cfg from strFolder back into the rows: a line whose first word is a row's
-		/// key puts the rest of the line into that row, so a file written by WriteMultiPlayerCFG reads
-		/// back unchanged. A missing file leaves every row as it is.
+		/// Reads multiplayer.cfg from strFolder back into the rows; a missing file leaves them as they are.
 		/// </summary>
 		public void ReadMultiPlayerCFG(string strFolder)
-		{
-			string strFile = Path.Combine(strFolder, "multiplayer.cfg");
-			if (!File.Exists(strFile))
-				return;
-			foreach (string s in File.ReadAllLines(strFile))
-			{
-				string[] parts = s.Trim().Split(new char[] { ' ', '\t' }, 2);
-				for (int row = 0; row <= strMultiPlayerArray.GetUpperBound(0); row++)
-					if (strMultiPlayerArray[row, 0].EndsWith(" ") && strMultiPlayerArray[row, 0].Trim() == parts[0])
-						strMultiPlayerArray[row, 1] = (parts.Length > 1 ? parts[1].Trim() : "") + "\r\n";
-			}
-		}
+		{CfgReader.Read(Path.Combine(strFolder, "multiplayer.cfg"), strMultiPlayerArray);}
 
 		// constructor
 		public MultiPlayer()

@@ -48,23 +48,10 @@ namespace DraleLia
 		{return strRhobotArray[i,1];}
 
 		/// <summary>
-		/// Reads rhobot.cfg from strFolder back into the rows: a line whose first word is a row's
-		/// key puts the rest of the line into that row, so a file written by WriteRhobotCFG reads
-		/// back unchanged. A missing file leaves every row as it is.
+		/// Reads rhobot.cfg from strFolder back into the rows; a missing file leaves them as they are.
 		/// </summary>
 		public void ReadRhobotCFG(string strFolder)
-		{
-			string strFile = Path.Combine(strFolder, "rhobot.cfg");
-			if (!File.Exists(strFile))
-				return;
-			foreach (string s in File.ReadAllLines(strFile))
-			{
-				string[] parts = s.Trim().Split(new char[] { ' ', '\t' }, 2);
-				for (int row = 0; row <= strRhobotArray.GetUpperBound(0); row++)
-					if (strRhobotArray[row, 0].EndsWith(" ") && strRhobotArray[row, 0].Trim() == parts[0])
-						strRhobotArray[row, 1] = (parts.Length > 1 ? parts[1].Trim() : "") + "\r\n";
-			}
-		}
+		{CfgReader.Read(Path.Combine(strFolder, "rhobot.cfg"), strRhobotArray);}
 
 		// constructor
 		public Rhobot()

@@ -52,23 +52,10 @@ namespace DraleLia
 		{return strSpecialArray[i,1];}
 
 		/// <summary>
-		/// Reads special.cfg from strFolder back into the rows: a line whose first word is a row's
-		/// key puts the rest of the line into that row, so a file written by WriteSpecialCFG reads
-		/// back unchanged. A missing file leaves every row as it is.
+		/// Reads special.cfg from strFolder back into the rows; a missing file leaves them as they are.
 		/// </summary>
 		public void ReadSpecialCFG(string strFolder)
-		{
-			string strFile = Path.Combine(strFolder, "special.cfg");
-			if (!File.Exists(strFile))
-				return;
-			foreach (string s in File.ReadAllLines(strFile))
-			{
-				string[] parts = s.Trim().Split(new char[] { ' ', '\t' }, 2);
-				for (int row = 0; row <= strSpecialArray.GetUpperBound(0); row++)
-					if (strSpecialArray[row, 0].EndsWith(" ") && strSpecialArray[row, 0].Trim() == parts[0])
-						strSpecialArray[row, 1] = (parts.Length > 1 ? parts[1].Trim() : "") + "\r\n";
-			}
-		}
+		{CfgReader.Read(Path.Combine(strFolder, "special.cfg"), strSpecialArray);}
 
 		// constructor
 		public Special()

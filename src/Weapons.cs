@@ -465,23 +465,15 @@ namespace DraleLia
         public string GetSharedAmmoArray(Int32 i) { return strSharedAmmoArray[i, 1]; }
 
         /// <summary>
-        /// Reads weapons.cfg from strFolder back into every section: a line whose first word is a
-        /// row's key puts the rest of the line into that row, so a file written by WriteWeaponsCFG
-        /// reads back unchanged. A missing file leaves every row as it is.
+        /// Reads weapons.cfg from strFolder back into every section; a missing file leaves them as
+        /// they are.
         /// </summary>
         public void ReadWeaponsCFG(string strFolder)
         {
-            string strFile = Path.Combine(strFolder, "weapons.cfg");
-            if (!File.Exists(strFile))
-                return;
-            foreach (string s in File.ReadAllLines(strFile))
-            {
-                string[] parts = s.Trim().Split(new char[] { ' ', '\t' }, 2);
-                foreach (string[,] arr in new string[][,] { strMainArray, strCrowbarArray, strGlockArray, str357Array, strMP5Array, strShotgunArray, strCrossbowArray, strRPGArray, strGaussArray, strGluonArray, strHivehandArray, strGrenadeArray, strSatchelArray, strTripmineArray, strSnarkArray, strSharedAmmoArray })
-                    for (int row = 0; row <= arr.GetUpperBound(0); row++)
-                        if (arr[row, 0].EndsWith(" ") && arr[row, 0].Trim() == parts[0])
-                            arr[row, 1] = (parts.Length > 1 ? parts[1].Trim() : "") + "\r\n";
-            }
+            CfgReader.Read(Path.Combine(strFolder, "weapons.cfg"), strMainArray, strCrowbarArray, strGlockArray,
+                str357Array, strMP5Array, strShotgunArray, strCrossbowArray, strRPGArray, strGaussArray,
+                strGluonArray, strHivehandArray, strGrenadeArray, strSatchelArray, strTripmineArray,
+                strSnarkArray, strSharedAmmoArray);
         }
 
         /// <summary>
