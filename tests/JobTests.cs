@@ -24,7 +24,11 @@ namespace DraleLia.Tests
                     d.Get<TabControl>("tbcMainTabControl").TabPages.Cast<TabPage>().Select(p => p.Text));
                 Assert.AreEqual(15, d.Get<TabControl>("tbcWeapons").TabPages.Count);
                 Assert.AreEqual(4, d.Form.Controls.OfType<Button>().Count());
-                Assert.AreEqual("6", d.Get<TextBox>("tbxMaxPlayers").Text);
+                string[] samples = { "tbxMaxPlayers", "6", "tbxHealthStart", "100", "tbxGrappleMovementSpeedAir", "1500",
+                    "tbxGrappleRed", "100", "tbxRespawnTimesRunes", "30", "tbxBaseBotSkillLevel", "35", "tbxAmplitude", "25.0",
+                    "tbxMaxRounds357", "36", "tbxHostName", "Oz 3.0 Server" };
+                for (int i = 0; i < samples.Length; i += 2)
+                    Assert.AreEqual(samples[i + 1], d.Get<TextBox>(samples[i]).Text, samples[i]);
                 // Showing the rows in the controls changes none of them, so every box already
                 // shows what Save writes.
                 d.Save();
