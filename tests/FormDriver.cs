@@ -16,6 +16,7 @@ namespace DraleLia.Tests
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
         public readonly frmMainForm Form;
+        public static readonly string[] Files = { "multiplayer.cfg", "player.cfg", "grapple.cfg", "colors.cfg", "special.cfg", "rhobot.cfg", "weapons.cfg" };
 
         public static string CfgFolder
         {

@@ -12,8 +12,6 @@ namespace DraleLia.Tests
     [TestFixture]
     public class JobTests
     {
-        static readonly string[] Files = { "multiplayer.cfg", "player.cfg", "grapple.cfg", "colors.cfg", "special.cfg", "rhobot.cfg", "weapons.cfg" };
-
         [Test]
         public void MainWindowOpensWithMenusTabsButtonsAndTheSavedDefaults()
         {
@@ -174,7 +172,7 @@ namespace DraleLia.Tests
                 var captions = d.Answer(() => d.Get<Button>("btnSaveConfigs").PerformClick(), DialogResult.OK);
                 CollectionAssert.AreEqual(new[] { "Files Saved" }, captions);
                 Assert.IsTrue(d.Saved);
-                foreach (string f in Files)
+                foreach (string f in FormDriver.Files)
                     Assert.IsTrue(File.Exists(Path.Combine(FormDriver.CfgFolder, f)), f);
                 File.Delete(Path.Combine(FormDriver.CfgFolder, "weapons.cfg"));
                 d.Type("tbxGravity", "700");

@@ -11,8 +11,6 @@ namespace DraleLia.Tests
     [TestFixture]
     public class LoadTests
     {
-        static readonly string[] Files = { "multiplayer.cfg", "player.cfg", "grapple.cfg", "colors.cfg", "special.cfg", "rhobot.cfg", "weapons.cfg" };
-
         [Test]
         public void LoadingSavedFilesShowsTheirValuesAndSavesThemBackUnchanged()
         {
@@ -25,7 +23,7 @@ namespace DraleLia.Tests
                 d.Type("tbxMaxRounds357", "40");
                 d.Check("rdbActiveWeaponOnSpawnGauss", true);
                 d.Save();
-                var saved = Files.ToDictionary(f => f, FormDriver.Text);
+                var saved = FormDriver.Files.ToDictionary(f => f, FormDriver.Text);
 
                 d.Type("tbxHostName", "Changed");
                 d.Check("cbxEnableGrapple", true);
@@ -43,7 +41,7 @@ namespace DraleLia.Tests
                 Assert.IsTrue(d.Get<RadioButton>("rdbActiveWeaponOnSpawnGauss").Checked);
                 Assert.IsFalse(d.Get<RadioButton>("rdbActiveWeaponOnSpawnRPG").Checked);
                 d.Save();
-                foreach (string f in Files)
+                foreach (string f in FormDriver.Files)
                     Assert.AreEqual(saved[f], FormDriver.Text(f), f);
             }
         }
