@@ -137,48 +137,66 @@ namespace DraleLia
         }
 
         /// <summary>
-        /// The preset model handlers do not test Checked, so they also run when their button is
-        /// being unchecked. When the choice moves between two presets, both write line 54, and the
-        /// final value depends on the order the events fire.
+        /// The preset model handlers write line 54 only when their button becomes checked, because
+        /// the button being unchecked also raises this event. They still clear the saved flag on
+        /// both events.
         /// </summary>
         private void rdbModelHEVSuit_CheckedChanged(object sender, System.EventArgs e)
         {
-            SpecialObject.Update(54, "1\r\n");
+            if (this.rdbModelHEVSuit.Checked)
+            {
+                SpecialObject.Update(54, "1\r\n");
+            }
             this.blnSaved = false;
         }
 
         private void rdbModelChumtoad_CheckedChanged(object sender, System.EventArgs e)
         {
-            SpecialObject.Update(54, "2\r\n");
+            if (this.rdbModelChumtoad.Checked)
+            {
+                SpecialObject.Update(54, "2\r\n");
+            }
             this.blnSaved = false;
         }
 
         private void rdbModelCrystal_CheckedChanged(object sender, System.EventArgs e)
         {
-            SpecialObject.Update(54, "3\r\n");
+            if (this.rdbModelCrystal.Checked)
+            {
+                SpecialObject.Update(54, "3\r\n");
+            }
             this.blnSaved = false;
         }
 
         private void rdbModelLongjumpModule_CheckedChanged(object sender, System.EventArgs e)
         {
-            SpecialObject.Update(54, "4\r\n");
+            if (this.rdbModelLongjumpModule.Checked)
+            {
+                SpecialObject.Update(54, "4\r\n");
+            }
             this.blnSaved = false;
         }
 
         private void rdbModelOxygenPack_CheckedChanged(object sender, System.EventArgs e)
         {
-            SpecialObject.Update(54, "5\r\n");
+            if (this.rdbModelOxygenPack.Checked)
+            {
+                SpecialObject.Update(54, "5\r\n");
+            }
             this.blnSaved = false;
         }
 
         private void rdbModelHeadcrab_CheckedChanged(object sender, System.EventArgs e)
         {
-            SpecialObject.Update(54, "6\r\n");
+            if (this.rdbModelHeadcrab.Checked)
+            {
+                SpecialObject.Update(54, "6\r\n");
+            }
             this.blnSaved = false;
         }
 
         /// <summary>
-        /// Unlike the other model buttons, this one writes value 7 only when it becomes checked,
+        /// Like the other model buttons, this one writes value 7 only when it becomes checked,
         /// and it is the only one that enables or disables the custom-model button. Unchecking it
         /// writes nothing, because the newly checked model button writes its own value.
         /// </summary>
@@ -722,12 +740,15 @@ namespace DraleLia
         }
 
         /// <summary>
-        /// This writes 0 whenever this button's check state changes, including when it is being
-        /// unchecked.
+        /// This writes 0 only when this button becomes checked, because the button being
+        /// unchecked also raises this event.
         /// </summary>
         private void rdbBotBloodColorRandom_CheckedChanged(object sender, System.EventArgs e)
         {
-            RhobotObject.Update(37, "0\r\n");
+            if (this.rdbBotBloodColorRandom.Checked)
+            {
+                RhobotObject.Update(37, "0\r\n");
+            }
             this.blnSaved = false;
         }
 	}
