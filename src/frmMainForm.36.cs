@@ -8,29 +8,34 @@ namespace DraleLia
 		private void rdbBotBloodColorGreen_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// Each blood colour button writes its own code to slot 37 of the bot settings. The
-			// value carries its own CR LF terminator.
-			RhobotObject.Update(37, "1\r\n");
+			// value carries its own CR LF terminator. Only the newly checked button writes, because
+			// unchecking the previous one raises this event too.
+			if (rdbBotBloodColorGreen.Checked)
+				RhobotObject.Update(37, "1\r\n");
 			blnSaved = false;
 		}
 		
 		
 		private void rdbBotBloodColorBlue_CheckedChanged(object sender, System.EventArgs e)
 		{
-			RhobotObject.Update(37, "2\r\n");
+			if (rdbBotBloodColorBlue.Checked)
+				RhobotObject.Update(37, "2\r\n");
 			blnSaved = false;
 		}
 		
 		
 		private void rdbBotBloodColorRed_CheckedChanged(object sender, System.EventArgs e)
 		{
-			RhobotObject.Update(37, "3\r\n");
+			if (rdbBotBloodColorRed.Checked)
+				RhobotObject.Update(37, "3\r\n");
 			blnSaved = false;
 		}
 		
 		
 		private void rdbBotBloodColorYellow_CheckedChanged(object sender, System.EventArgs e)
 		{
-			RhobotObject.Update(37, "4\r\n");
+			if (rdbBotBloodColorYellow.Checked)
+				RhobotObject.Update(37, "4\r\n");
 			blnSaved = false;
 		}
 		
