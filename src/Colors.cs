@@ -20,7 +20,6 @@ namespace DraleLia
 			string strFile;
 			strFile = System.Windows.Forms.Application.StartupPath + "\\cfg\\colors.cfg";
 			StreamWriter astreamwriter = new StreamWriter(strFile);
-			string s;
 			
 			string[,] arr = strColorsArray;
 			int rowUpper = arr.GetUpperBound(0);
@@ -29,8 +28,7 @@ namespace DraleLia
 			{
 				for (int col = arr.GetLowerBound(1); col <= colUpper; col++)
 				{
-					s = arr[row, col];
-					astreamwriter.Write(s);
+					astreamwriter.Write(arr[row, col]);
 				}
 			}
 			astreamwriter.Close();
@@ -48,8 +46,7 @@ namespace DraleLia
 		// constructor
 		public Colors()
 		{
-			string[,] m_colorsa=new string[35,2];
-			strColorsArray = m_colorsa;
+			strColorsArray=new string[35,2];
 
 			strColorsArray[0,0]="echo \"#5 - Colors.cfg Loaded\"";
 			strColorsArray[0,1]="\r\n";

@@ -27,7 +27,6 @@ namespace DraleLia
 			// Needs a cfg folder beside the executable, otherwise the constructor throws. An
 			// existing grapple.cfg is overwritten, not appended to.
 			StreamWriter astreamwriter = new StreamWriter(strFile);
-			string s;
 			
 			string[,] arr = strGrappleArray;
 			int rowUpper = arr.GetUpperBound(0);
@@ -38,8 +37,7 @@ namespace DraleLia
 			{
 				for (int col = arr.GetLowerBound(1); col <= colUpper; col++)
 				{
-					s = arr[row, col];
-					astreamwriter.Write(s);
+					astreamwriter.Write(arr[row, col]);
 				}
 			}
 			astreamwriter.Close();
@@ -57,8 +55,7 @@ namespace DraleLia
 		// constructor
 		public Grapple()
 		{
-			string[,] m_grapplea=new string[25,2];
-			strGrappleArray = m_grapplea;
+			strGrappleArray=new string[25,2];
 
 			// The number in the echo labels this file among the other cfg files; the other classes
 			// use #1, #3, #6 and #7.

@@ -29,7 +29,6 @@ namespace DraleLia
 			
 			// This overwrites any existing multiplayer.cfg.
 			StreamWriter astreamwriter = new StreamWriter(strFile);
-			string s;
 			
 			string[,] arr = strMultiPlayerArray;
 			int rowUpper = arr.GetUpperBound(0);
@@ -40,8 +39,7 @@ namespace DraleLia
 			{
 				for (int col = arr.GetLowerBound(1); col <= colUpper; col++)
 				{
-					s = arr[row, col];
-					astreamwriter.Write(s);
+					astreamwriter.Write(arr[row, col]);
 				}
 			}
 			astreamwriter.Close();
@@ -62,8 +60,7 @@ namespace DraleLia
 			// The size 88 must match the highest index assigned below plus one. A missing
 			// assignment leaves null, which the writer emits as nothing, so that line loses its
 			// break.
-			string[,] m_multiplayera=new string[88,2];
-			strMultiPlayerArray = m_multiplayera;
+			strMultiPlayerArray=new string[88,2];
 
 			// The file labels itself #1 in the load order echoed by the set.
 			strMultiPlayerArray[0,0]="echo \"#1 - Multiplayer.cfg Loaded\"";

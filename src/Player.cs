@@ -27,7 +27,6 @@ namespace DraleLia
 			strFile = System.Windows.Forms.Application.StartupPath + "\\cfg\\player.cfg";
 
 			StreamWriter astreamwriter = new StreamWriter(strFile);
-			string s;
 			
 			string[,] arr = strPlayerArray;
 			int rowUpper = arr.GetUpperBound(0);
@@ -38,8 +37,7 @@ namespace DraleLia
 			{
 				for (int col = arr.GetLowerBound(1); col <= colUpper; col++)
 				{
-					s = arr[row, col];
-					astreamwriter.Write(s);
+					astreamwriter.Write(arr[row, col]);
 				}
 			}
 			astreamwriter.Close();
@@ -59,8 +57,7 @@ namespace DraleLia
 		{
 			// The size 42 is one more than the last row index assigned below. Every cell must be
 			// set, because null cells write nothing.
-			string[,] m_playera=new string[42,2];
-			strPlayerArray = m_playera;
+			strPlayerArray=new string[42,2];
 
 			// The #3 label marks this file's place in the echoed load order.
 			strPlayerArray[0,0]="echo \"#3 - Player.cfg Loaded\"";

@@ -26,7 +26,6 @@ namespace DraleLia
 			// overwritten.
 			strFile = System.Windows.Forms.Application.StartupPath + "\\cfg\\rhobot.cfg";
 			StreamWriter astreamwriter = new StreamWriter(strFile);
-			string s;
 			
 			string[,] arr = strRhobotArray;
 			int rowUpper = arr.GetUpperBound(0);
@@ -37,8 +36,7 @@ namespace DraleLia
 			{
 				for (int col = arr.GetLowerBound(1); col <= colUpper; col++)
 				{
-					s = arr[row, col];
-					astreamwriter.Write(s);
+					astreamwriter.Write(arr[row, col]);
 				}
 			}
 			astreamwriter.Close();
@@ -57,8 +55,7 @@ namespace DraleLia
 		public Rhobot()
 		{
 			// The size 57 matches the last index assigned, which is 56, plus one.
-			string[,] m_Rhobota=new string[57,2];
-			strRhobotArray = m_Rhobota;
+			strRhobotArray=new string[57,2];
 
 			// The #7 label identifies this file in the echoed load sequence.
 			strRhobotArray[0,0]="echo \"#7 - Rhobot.cfg Loaded\"";

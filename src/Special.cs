@@ -30,7 +30,6 @@ namespace DraleLia
 			// This replaces any existing special.cfg.
 			StreamWriter astreamwriter = new StreamWriter(strFile);
 
-			string s;
 			
 			string[,] arr = strSpecialArray;
 			int rowUpper = arr.GetUpperBound(0);
@@ -41,8 +40,7 @@ namespace DraleLia
 			{
 				for (int col = arr.GetLowerBound(1); col <= colUpper; col++)
 				{
-					s = arr[row, col];
-					astreamwriter.Write(s);
+					astreamwriter.Write(arr[row, col]);
 				}
 			}
 			astreamwriter.Close();
@@ -62,8 +60,7 @@ namespace DraleLia
 		{
 			// The size 61 must stay one more than the last row index. Unassigned cells stay null
 			// and write nothing.
-			string[,] m_normal=new string[61,2];
-			strSpecialArray = m_normal;
+			strSpecialArray=new string[61,2];
 
 			
 			// The #6 label places this file in the echoed load order.
