@@ -317,7 +317,7 @@ namespace DraleLia
                 // The async argument is passed straight through as the PlaySound flags; callers
                 // use 1 for fire-and-forget and 0 to wait for the sound to end.
                 if(File.Exists(strWavFile))
-                    PlaySound(strWavFile, (IntPtr)0, async);
+                    PlaySound(strWavFile, IntPtr.Zero, async);
             }
         }
     }
